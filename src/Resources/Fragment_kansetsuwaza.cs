@@ -72,13 +72,13 @@ namespace JudoTraining
 
 			tv_description = view.FindViewById<TextView> (Resource.Id.tv_description); 
 			tv_description.MovementMethod = new ScrollingMovementMethod ();
-			tv_ashi_gatame = view.FindViewById<TextView> (Resource.Id.tv_ashigatame); 
+			tv_ashi_gatame = view.FindViewById<TextView> (Resource.Id.tv_ashi_gatame); 
 			tv_haragatame = view.FindViewById<TextView> (Resource.Id.tv_haragatame); 
 			tv_hizagatame = view.FindViewById<TextView> (Resource.Id.tv_hizagatame); 
 			tv_jujigatame = view.FindViewById<TextView> (Resource.Id.tv_jujigatame); 
 			tv_udegatame = view.FindViewById<TextView> (Resource.Id.tv_udegatame); 
 			tv_wakigatame = view.FindViewById<TextView> (Resource.Id.tv_wakigatame); 
-			tv_udegarami = view.FindViewById<TextView> (Resource.Id.tv_udedgarami); 
+			tv_udegarami = view.FindViewById<TextView> (Resource.Id.tv_udegarami); 
 
 
 			tv_ashi_gatame.Click += delegate {

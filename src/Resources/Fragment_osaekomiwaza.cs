@@ -80,7 +80,7 @@ namespace JudoTraining
 			tv_kamishiogatame = view.FindViewById<TextView> (Resource.Id.tv_kamishiogatame); 
 			tv_katagatame = view.FindViewById<TextView> (Resource.Id.tv_katagatame); 
 			tv_kuzurekamishiogatame = view.FindViewById<TextView> (Resource.Id.tv_kuzurekamishiogatame); 
-			tv_kuzurekesagatame = view.FindViewById<TextView> (Resource.Id.tv_kurezurekesagatame); 
+			tv_kuzurekesagatame = view.FindViewById<TextView> (Resource.Id.tv_kuzurekesagatame); 
 			tv_kuzuretateshiogatame = view.FindViewById<TextView> (Resource.Id.tv_kuzuretateshiogatame); 
 			tv_kuzureyokoshiogatame = view.FindViewById<TextView> (Resource.Id.tv_kuzureyokoshiogatame); 
 			tv_makurakesagatame = view.FindViewById<TextView> (Resource.Id.tv_makurakesagatame); 

@@ -1,5 +1,7 @@
 #pragma warning disable 1591
 
+[assembly: global::Android.Runtime.ResourceDesignerAttribute("JudoTraining.Resource", IsApplication=true)]
+
 namespace JudoTraining
 {
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "1.0.0.0")]
@@ -32,6 +34,9 @@ namespace JudoTraining
 			
 			// aapt resource value: 0x7f020000
 			public const int ashi_guruma = 2130837504;
+			
+			// aapt resource value: 0x7f02005f
+			public const int ashigatame = 2130837599;
 			
 			// aapt resource value: 0x7f020001
 			public const int atemi_waza = 2130837505;
@@ -66,14 +71,56 @@ namespace JudoTraining
 			// aapt resource value: 0x7f02000b
 			public const int atemi_waza_uraken_pugno_chiuso = 2130837515;
 			
+			// aapt resource value: 0x7f020060
+			public const int atemiwaza = 2130837600;
+			
 			// aapt resource value: 0x7f02000c
 			public const int de_ashi_barai = 2130837516;
+			
+			// aapt resource value: 0x7f020061
+			public const int f_hiza_ate = 2130837601;
+			
+			// aapt resource value: 0x7f020062
+			public const int f_mae_geri = 2130837602;
+			
+			// aapt resource value: 0x7f020063
+			public const int f_naname_uchi = 2130837603;
+			
+			// aapt resource value: 0x7f020064
+			public const int f_suri_age = 2130837604;
+			
+			// aapt resource value: 0x7f020065
+			public const int f_tsukake = 2130837605;
+			
+			// aapt resource value: 0x7f020066
+			public const int f_tsuki = 2130837606;
+			
+			// aapt resource value: 0x7f020067
+			public const int f_uraken_uchi = 2130837607;
+			
+			// aapt resource value: 0x7f020068
+			public const int f_ushiro_geri_gedan = 2130837608;
+			
+			// aapt resource value: 0x7f020069
+			public const int f_yoko_hiji_ate = 2130837609;
+			
+			// aapt resource value: 0x7f02006a
+			public const int f_yoko_uchi = 2130837610;
+			
+			// aapt resource value: 0x7f02006b
+			public const int globe_model = 2130837611;
 			
 			// aapt resource value: 0x7f02000d
 			public const int go_kyo = 2130837517;
 			
+			// aapt resource value: 0x7f02006c
+			public const int gyaku = 2130837612;
+			
 			// aapt resource value: 0x7f02000e
 			public const int gyaku_juji_jime = 2130837518;
+			
+			// aapt resource value: 0x7f02006d
+			public const int hadaka = 2130837613;
 			
 			// aapt resource value: 0x7f02000f
 			public const int hadaka_jime = 2130837519;
@@ -84,6 +131,9 @@ namespace JudoTraining
 			// aapt resource value: 0x7f020011
 			public const int hane_maki_komi = 2130837521;
 			
+			// aapt resource value: 0x7f02006e
+			public const int haragatame = 2130837614;
+			
 			// aapt resource value: 0x7f020012
 			public const int harai_goshi = 2130837522;
 			
@@ -93,8 +143,14 @@ namespace JudoTraining
 			// aapt resource value: 0x7f020014
 			public const int hiza_guruma = 2130837524;
 			
+			// aapt resource value: 0x7f02006f
+			public const int hizagatame = 2130837615;
+			
 			// aapt resource value: 0x7f020015
 			public const int hon_kesa_gatame = 2130837525;
+			
+			// aapt resource value: 0x7f020070
+			public const int honkesagatame = 2130837616;
 			
 			// aapt resource value: 0x7f020016
 			public const int ic_atemiwaza = 2130837526;
@@ -135,11 +191,23 @@ namespace JudoTraining
 			// aapt resource value: 0x7f020022
 			public const int icon = 2130837538;
 			
+			// aapt resource value: 0x7f020071
+			public const int image_idea = 2130837617;
+			
 			// aapt resource value: 0x7f020023
 			public const int juji_gatame = 2130837539;
 			
+			// aapt resource value: 0x7f020072
+			public const int jujigatame = 2130837618;
+			
 			// aapt resource value: 0x7f020024
 			public const int kami_shiho_gatame = 2130837540;
+			
+			// aapt resource value: 0x7f020073
+			public const int kamishiogatame = 2130837619;
+			
+			// aapt resource value: 0x7f020074
+			public const int kansetsu_waza = 2130837620;
 			
 			// aapt resource value: 0x7f020025
 			public const int kata_gatame = 2130837541;
@@ -153,6 +221,15 @@ namespace JudoTraining
 			// aapt resource value: 0x7f020028
 			public const int kata_juji_jime = 2130837544;
 			
+			// aapt resource value: 0x7f020075
+			public const int katagatame = 2130837621;
+			
+			// aapt resource value: 0x7f020076
+			public const int kataha_jime = 2130837622;
+			
+			// aapt resource value: 0x7f020077
+			public const int katajuji_jime = 2130837623;
+			
 			// aapt resource value: 0x7f020029
 			public const int ko_soto_gake = 2130837545;
 			
@@ -161,6 +238,9 @@ namespace JudoTraining
 			
 			// aapt resource value: 0x7f02002b
 			public const int ko_uchi_gari = 2130837547;
+			
+			// aapt resource value: 0x7f020078
+			public const int koshi = 2130837624;
 			
 			// aapt resource value: 0x7f02002c
 			public const int koshi_guruma = 2130837548;
@@ -180,11 +260,149 @@ namespace JudoTraining
 			// aapt resource value: 0x7f020031
 			public const int kuzure_yoko_shio_gatame = 2130837553;
 			
+			// aapt resource value: 0x7f020079
+			public const int kuzurekamishiogatame = 2130837625;
+			
+			// aapt resource value: 0x7f02007a
+			public const int kuzurekesagatame = 2130837626;
+			
+			// aapt resource value: 0x7f02007b
+			public const int kuzuretateshiogatame = 2130837627;
+			
+			// aapt resource value: 0x7f02007c
+			public const int kuzureyokoshiogatame = 2130837628;
+			
+			// aapt resource value: 0x7f02007d
+			public const int m_ashi_guruma_000 = 2130837629;
+			
+			// aapt resource value: 0x7f02007e
+			public const int m_de_ashi_barai_000 = 2130837630;
+			
+			// aapt resource value: 0x7f02007f
+			public const int m_hane_goshi_000 = 2130837631;
+			
+			// aapt resource value: 0x7f020080
+			public const int m_hane_makikomi_000 = 2130837632;
+			
+			// aapt resource value: 0x7f020081
+			public const int m_harai_goshi_000 = 2130837633;
+			
+			// aapt resource value: 0x7f020082
+			public const int m_harai_tsuri_komi_ashi_000 = 2130837634;
+			
+			// aapt resource value: 0x7f020083
+			public const int m_hiza_guruma_000 = 2130837635;
+			
+			// aapt resource value: 0x7f020084
+			public const int m_kata_guruma_000 = 2130837636;
+			
+			// aapt resource value: 0x7f020085
+			public const int m_ko_soto_gari_000 = 2130837637;
+			
+			// aapt resource value: 0x7f020086
+			public const int m_ko_uchi_gari_000 = 2130837638;
+			
+			// aapt resource value: 0x7f020087
+			public const int m_koshi_guruma_000 = 2130837639;
+			
+			// aapt resource value: 0x7f020088
+			public const int m_koshi_guruma_001 = 2130837640;
+			
+			// aapt resource value: 0x7f020089
+			public const int m_kosotogake_000 = 2130837641;
+			
+			// aapt resource value: 0x7f02008a
+			public const int m_morote_seoi_nage_000 = 2130837642;
+			
+			// aapt resource value: 0x7f02008b
+			public const int m_o_goshi_000 = 2130837643;
+			
+			// aapt resource value: 0x7f02008c
+			public const int m_o_guruma_000 = 2130837644;
+			
+			// aapt resource value: 0x7f02008d
+			public const int m_o_soto_gari_000 = 2130837645;
+			
+			// aapt resource value: 0x7f02008e
+			public const int m_o_soto_guruma_000 = 2130837646;
+			
+			// aapt resource value: 0x7f02008f
+			public const int m_o_uchi_gari_000 = 2130837647;
+			
+			// aapt resource value: 0x7f020090
+			public const int m_okuri_ashi_barai_000 = 2130837648;
+			
+			// aapt resource value: 0x7f020091
+			public const int m_sasae_tsurikomi_ashi_000 = 2130837649;
+			
+			// aapt resource value: 0x7f020092
+			public const int m_soto_maki_komi_000 = 2130837650;
+			
+			// aapt resource value: 0x7f020093
+			public const int m_sukui_nage_000 = 2130837651;
+			
+			// aapt resource value: 0x7f020094
+			public const int m_sumi_gaeshi_000 = 2130837652;
+			
+			// aapt resource value: 0x7f020095
+			public const int m_sumi_otoshi_000 = 2130837653;
+			
+			// aapt resource value: 0x7f020096
+			public const int m_tai_otoshi_000 = 2130837654;
+			
+			// aapt resource value: 0x7f020097
+			public const int m_tani_otoshi_000 = 2130837655;
+			
+			// aapt resource value: 0x7f020098
+			public const int m_tomoe_nage_000 = 2130837656;
+			
+			// aapt resource value: 0x7f020099
+			public const int m_tsuri_goshi_000 = 2130837657;
+			
+			// aapt resource value: 0x7f02009a
+			public const int m_tsuri_komi_goshi_000 = 2130837658;
+			
+			// aapt resource value: 0x7f02009b
+			public const int m_uchi_mata_000 = 2130837659;
+			
+			// aapt resource value: 0x7f02009c
+			public const int m_uki_goshi_000 = 2130837660;
+			
+			// aapt resource value: 0x7f02009d
+			public const int m_uki_otoshi_000 = 2130837661;
+			
+			// aapt resource value: 0x7f02009e
+			public const int m_uki_waza_000 = 2130837662;
+			
+			// aapt resource value: 0x7f02009f
+			public const int m_ura_nage_000 = 2130837663;
+			
+			// aapt resource value: 0x7f0200a0
+			public const int m_ushiro_goshi_000 = 2130837664;
+			
+			// aapt resource value: 0x7f0200a1
+			public const int m_utsuri_goshi_000 = 2130837665;
+			
+			// aapt resource value: 0x7f0200a2
+			public const int m_yoko_gake_000 = 2130837666;
+			
+			// aapt resource value: 0x7f0200a3
+			public const int m_yoko_guruma_000 = 2130837667;
+			
+			// aapt resource value: 0x7f0200a4
+			public const int m_yoko_wakare_000 = 2130837668;
+			
 			// aapt resource value: 0x7f020032
 			public const int makura_kesa_gatame = 2130837554;
 			
+			// aapt resource value: 0x7f0200a5
+			public const int makurakesagatame = 2130837669;
+			
 			// aapt resource value: 0x7f020033
 			public const int nami_juji_jime = 2130837555;
+			
+			// aapt resource value: 0x7f0200a6
+			public const int namijuji_jime = 2130837670;
 			
 			// aapt resource value: 0x7f020034
 			public const int o_goshi = 2130837556;
@@ -207,6 +425,9 @@ namespace JudoTraining
 			// aapt resource value: 0x7f02003a
 			public const int okuri_eri_jime = 2130837562;
 			
+			// aapt resource value: 0x7f0200a7
+			public const int osaekomiwaza = 2130837671;
+			
 			// aapt resource value: 0x7f02003b
 			public const int ryote_jime = 2130837563;
 			
@@ -219,8 +440,14 @@ namespace JudoTraining
 			// aapt resource value: 0x7f02003e
 			public const int seoi_nage = 2130837566;
 			
+			// aapt resource value: 0x7f0200a8
+			public const int shimewaza = 2130837672;
+			
 			// aapt resource value: 0x7f02003f
 			public const int sode_guruma_jime = 2130837567;
+			
+			// aapt resource value: 0x7f0200a9
+			public const int sodeguruma_jime = 2130837673;
 			
 			// aapt resource value: 0x7f020040
 			public const int soto_maki_komi = 2130837568;
@@ -242,6 +469,9 @@ namespace JudoTraining
 			
 			// aapt resource value: 0x7f020046
 			public const int tate_shio_gatame = 2130837574;
+			
+			// aapt resource value: 0x7f0200aa
+			public const int tateshiogatame = 2130837674;
 			
 			// aapt resource value: 0x7f020047
 			public const int tomoe_nage = 2130837575;
@@ -279,6 +509,12 @@ namespace JudoTraining
 			// aapt resource value: 0x7f020052
 			public const int ude_hishigi_waki_gatame = 2130837586;
 			
+			// aapt resource value: 0x7f0200ab
+			public const int udegarami = 2130837675;
+			
+			// aapt resource value: 0x7f0200ac
+			public const int udegatame = 2130837676;
+			
 			// aapt resource value: 0x7f020053
 			public const int uki_goshi = 2130837587;
 			
@@ -297,8 +533,14 @@ namespace JudoTraining
 			// aapt resource value: 0x7f020058
 			public const int ushiro_kesa_gatame = 2130837592;
 			
+			// aapt resource value: 0x7f0200ad
+			public const int ushirokesagatame = 2130837677;
+			
 			// aapt resource value: 0x7f020059
 			public const int utsuri_goshi = 2130837593;
+			
+			// aapt resource value: 0x7f0200ae
+			public const int wakigatame = 2130837678;
 			
 			// aapt resource value: 0x7f02005a
 			public const int yoko_gake = 2130837594;
@@ -314,6 +556,9 @@ namespace JudoTraining
 			
 			// aapt resource value: 0x7f02005e
 			public const int yoko_wakare = 2130837598;
+			
+			// aapt resource value: 0x7f0200af
+			public const int yokoshiogatame = 2130837679;
 			
 			static Drawable()
 			{
@@ -343,6 +588,12 @@ namespace JudoTraining
 			// aapt resource value: 0x7f060002
 			public const int container = 2131099650;
 			
+			// aapt resource value: 0x7f06009f
+			public const int expanded_image = 2131099807;
+			
+			// aapt resource value: 0x7f0600a0
+			public const int expanded_image_atemi = 2131099808;
+			
 			// aapt resource value: 0x7f060000
 			public const int fragmentContainer = 2131099648;
 			
@@ -364,8 +615,17 @@ namespace JudoTraining
 			// aapt resource value: 0x7f06002a
 			public const int gifImageView = 2131099690;
 			
+			// aapt resource value: 0x7f0600a1
+			public const int gokyo_ImageView = 2131099809;
+			
+			// aapt resource value: 0x7f0600a2
+			public const int gokyo_text_description = 2131099810;
+			
 			// aapt resource value: 0x7f06002f
 			public const int horizontalScrollView1 = 2131099695;
+			
+			// aapt resource value: 0x7f0600a3
+			public const int imageView1 = 2131099811;
 			
 			// aapt resource value: 0x7f06001b
 			public const int iv_atemi = 2131099675;
@@ -595,6 +855,9 @@ namespace JudoTraining
 			// aapt resource value: 0x7f06001a
 			public const int tv_description = 2131099674;
 			
+			// aapt resource value: 0x7f0600a4
+			public const int tv_descriptions_atemi = 2131099812;
+			
 			// aapt resource value: 0x7f060065
 			public const int tv_gruppo1 = 2131099749;
 			
@@ -818,8 +1081,32 @@ namespace JudoTraining
 		public class Layout
 		{
 			
+			// aapt resource value: 0x7f03000a
+			public const int Fragment_GoKyo_layout = 2130903050;
+			
+			// aapt resource value: 0x7f03000b
+			public const int Fragment_atemiwaza_layout = 2130903051;
+			
+			// aapt resource value: 0x7f03000c
+			public const int Judo = 2130903052;
+			
+			// aapt resource value: 0x7f03000d
+			public const int KansetsuWaza = 2130903053;
+			
+			// aapt resource value: 0x7f03000e
+			public const int KatamenoKata = 2130903054;
+			
 			// aapt resource value: 0x7f030000
 			public const int Main = 2130903040;
+			
+			// aapt resource value: 0x7f03000f
+			public const int NageNoKata = 2130903055;
+			
+			// aapt resource value: 0x7f030010
+			public const int OsaekomiWaza = 2130903056;
+			
+			// aapt resource value: 0x7f030011
+			public const int ShimeWaza = 2130903057;
 			
 			// aapt resource value: 0x7f030001
 			public const int Tab = 2130903041;
@@ -870,6 +1157,15 @@ namespace JudoTraining
 			// aapt resource value: 0x7f040002
 			public const int KatameNoKata3 = 2130968578;
 			
+			// aapt resource value: 0x7f040008
+			public const int kotegaeshiomote9 = 2130968584;
+			
+			// aapt resource value: 0x7f040009
+			public const int nagekomi12 = 2130968585;
+			
+			// aapt resource value: 0x7f04000a
+			public const int nagekomi22 = 2130968586;
+			
 			// aapt resource value: 0x7f040003
 			public const int nagenokata1 = 2130968579;
 			
@@ -884,6 +1180,21 @@ namespace JudoTraining
 			
 			// aapt resource value: 0x7f040007
 			public const int nagenokata5 = 2130968583;
+			
+			// aapt resource value: 0x7f04000b
+			public const int randori31 = 2130968587;
+			
+			// aapt resource value: 0x7f04000c
+			public const int shihonageomote8 = 2130968588;
+			
+			// aapt resource value: 0x7f04000d
+			public const int uchikomi11 = 2130968589;
+			
+			// aapt resource value: 0x7f04000e
+			public const int uchikomi21 = 2130968590;
+			
+			// aapt resource value: 0x7f04000f
+			public const int uchimataomote10 = 2130968591;
 			
 			static Raw()
 			{
@@ -904,11 +1215,179 @@ namespace JudoTraining
 			// aapt resource value: 0x7f050014
 			public const int ashi_guruma = 2131034132;
 			
+			// aapt resource value: 0x7f050053
+			public const int ashigatame = 2131034195;
+			
+			// aapt resource value: 0x7f050054
+			public const int atemiwaza_mae_geri = 2131034196;
+			
+			// aapt resource value: 0x7f050055
+			public const int atemiwaza_mae_hiza_ate = 2131034197;
+			
+			// aapt resource value: 0x7f050056
+			public const int atemiwaza_naname_uchi = 2131034198;
+			
+			// aapt resource value: 0x7f050057
+			public const int atemiwaza_suri_age = 2131034199;
+			
+			// aapt resource value: 0x7f050058
+			public const int atemiwaza_tsukake = 2131034200;
+			
+			// aapt resource value: 0x7f050059
+			public const int atemiwaza_tsuki_age = 2131034201;
+			
+			// aapt resource value: 0x7f05005a
+			public const int atemiwaza_uraken_uchi = 2131034202;
+			
+			// aapt resource value: 0x7f05005b
+			public const int atemiwaza_ushiro_geri_gedan = 2131034203;
+			
+			// aapt resource value: 0x7f05005c
+			public const int atemiwaza_yoke_uchi = 2131034204;
+			
+			// aapt resource value: 0x7f05005d
+			public const int atemiwaza_yoko_geri = 2131034205;
+			
+			// aapt resource value: 0x7f05005e
+			public const int atemiwaza_yoko_geri_gedan = 2131034206;
+			
+			// aapt resource value: 0x7f05005f
+			public const int atemiwaza_yoko_hiza_ate = 2131034207;
+			
+			// aapt resource value: 0x7f050060
+			public const int atemiwaza_yokomen_uchi = 2131034208;
+			
 			// aapt resource value: 0x7f050001
 			public const int de_ashi_barai = 2131034113;
 			
+			// aapt resource value: 0x7f050061
+			public const int gokyo_1_deashi_barai = 2131034209;
+			
+			// aapt resource value: 0x7f050062
+			public const int gokyo_1_hiza_guruma = 2131034210;
+			
+			// aapt resource value: 0x7f050063
+			public const int gokyo_1_morote_seoi_nage = 2131034211;
+			
+			// aapt resource value: 0x7f050064
+			public const int gokyo_1_o_goshi = 2131034212;
+			
+			// aapt resource value: 0x7f050065
+			public const int gokyo_1_o_soto_gari = 2131034213;
+			
+			// aapt resource value: 0x7f050066
+			public const int gokyo_1_o_uchi_gari = 2131034214;
+			
+			// aapt resource value: 0x7f050067
+			public const int gokyo_1_sasae_tsurikomi_ashi = 2131034215;
+			
+			// aapt resource value: 0x7f050068
+			public const int gokyo_1_uki_goshi = 2131034216;
+			
+			// aapt resource value: 0x7f050069
+			public const int gokyo_2_harai_goshi = 2131034217;
+			
+			// aapt resource value: 0x7f05006a
+			public const int gokyo_2_ko_soto_gari = 2131034218;
+			
+			// aapt resource value: 0x7f05006b
+			public const int gokyo_2_ko_uchi_gari = 2131034219;
+			
+			// aapt resource value: 0x7f05006c
+			public const int gokyo_2_koshi_guruma = 2131034220;
+			
+			// aapt resource value: 0x7f05006d
+			public const int gokyo_2_okuri_ashi_barai = 2131034221;
+			
+			// aapt resource value: 0x7f05006e
+			public const int gokyo_2_tai_otoshi = 2131034222;
+			
+			// aapt resource value: 0x7f05006f
+			public const int gokyo_2_tsuri_komi_goshi = 2131034223;
+			
+			// aapt resource value: 0x7f050070
+			public const int gokyo_2_uchi_mata = 2131034224;
+			
+			// aapt resource value: 0x7f050071
+			public const int gokyo_3_ashi_guruma = 2131034225;
+			
+			// aapt resource value: 0x7f050072
+			public const int gokyo_3_hane_goshi = 2131034226;
+			
+			// aapt resource value: 0x7f050073
+			public const int gokyo_3_harai_tsuri_komi_ashi = 2131034227;
+			
+			// aapt resource value: 0x7f050074
+			public const int gokyo_3_kata_guruma = 2131034228;
+			
+			// aapt resource value: 0x7f050075
+			public const int gokyo_3_koshi_guruma = 2131034229;
+			
+			// aapt resource value: 0x7f050076
+			public const int gokyo_3_kosotogake = 2131034230;
+			
+			// aapt resource value: 0x7f050077
+			public const int gokyo_3_tomoe_nage = 2131034231;
+			
+			// aapt resource value: 0x7f050078
+			public const int gokyo_3_tsuri_goshi = 2131034232;
+			
+			// aapt resource value: 0x7f050079
+			public const int gokyo_4_hane_makikomi = 2131034233;
+			
+			// aapt resource value: 0x7f05007a
+			public const int gokyo_4_o_guruma = 2131034234;
+			
+			// aapt resource value: 0x7f05007b
+			public const int gokyo_4_soto_maki_komi = 2131034235;
+			
+			// aapt resource value: 0x7f05007c
+			public const int gokyo_4_sukui_nage = 2131034236;
+			
+			// aapt resource value: 0x7f05007d
+			public const int gokyo_4_sumi_gaeshi = 2131034237;
+			
+			// aapt resource value: 0x7f05007e
+			public const int gokyo_4_tani_otoshi = 2131034238;
+			
+			// aapt resource value: 0x7f05007f
+			public const int gokyo_4_uki_otoshi = 2131034239;
+			
+			// aapt resource value: 0x7f050080
+			public const int gokyo_4_utsuri_goshi = 2131034240;
+			
+			// aapt resource value: 0x7f050081
+			public const int gokyo_5_o_soto_guruma = 2131034241;
+			
+			// aapt resource value: 0x7f050082
+			public const int gokyo_5_sumi_otoshi = 2131034242;
+			
+			// aapt resource value: 0x7f050083
+			public const int gokyo_5_uki_waza = 2131034243;
+			
+			// aapt resource value: 0x7f050084
+			public const int gokyo_5_ura_nage = 2131034244;
+			
+			// aapt resource value: 0x7f050085
+			public const int gokyo_5_ushiro_goshi = 2131034245;
+			
+			// aapt resource value: 0x7f050086
+			public const int gokyo_5_yoko_gake = 2131034246;
+			
+			// aapt resource value: 0x7f050087
+			public const int gokyo_5_yoko_guruma = 2131034247;
+			
+			// aapt resource value: 0x7f050088
+			public const int gokyo_5_yoko_wakare = 2131034248;
+			
+			// aapt resource value: 0x7f050089
+			public const int gyaku = 2131034249;
+			
 			// aapt resource value: 0x7f05003b
 			public const int gyaku_juji_jime = 2131034171;
+			
+			// aapt resource value: 0x7f05008a
+			public const int hadaka = 2131034250;
 			
 			// aapt resource value: 0x7f05003c
 			public const int hadaka_jime = 2131034172;
@@ -919,6 +1398,9 @@ namespace JudoTraining
 			// aapt resource value: 0x7f05001b
 			public const int hane_makikomi = 2131034139;
 			
+			// aapt resource value: 0x7f05008b
+			public const int haragatame = 2131034251;
+			
 			// aapt resource value: 0x7f05000f
 			public const int harai_goshi = 2131034127;
 			
@@ -928,11 +1410,23 @@ namespace JudoTraining
 			// aapt resource value: 0x7f050002
 			public const int hiza_guruma = 2131034114;
 			
+			// aapt resource value: 0x7f05008c
+			public const int hizagatame = 2131034252;
+			
 			// aapt resource value: 0x7f050029
 			public const int hon_kesa_gatame = 2131034153;
 			
+			// aapt resource value: 0x7f05008d
+			public const int honkesagatame = 2131034253;
+			
+			// aapt resource value: 0x7f05008e
+			public const int jujigatame = 2131034254;
+			
 			// aapt resource value: 0x7f05002a
 			public const int kami_shio_gatame = 2131034154;
+			
+			// aapt resource value: 0x7f05008f
+			public const int kamishiogatame = 2131034255;
 			
 			// aapt resource value: 0x7f05002b
 			public const int kata_gatame = 2131034155;
@@ -946,11 +1440,23 @@ namespace JudoTraining
 			// aapt resource value: 0x7f05003e
 			public const int kata_juji_jime = 2131034174;
 			
+			// aapt resource value: 0x7f050090
+			public const int katagatame = 2131034256;
+			
+			// aapt resource value: 0x7f050091
+			public const int kataha_jime = 2131034257;
+			
+			// aapt resource value: 0x7f050092
+			public const int katajuji = 2131034258;
+			
 			// aapt resource value: 0x7f050009
 			public const int ko_soto_gari = 2131034121;
 			
 			// aapt resource value: 0x7f05000a
 			public const int ko_uchi_gari = 2131034122;
+			
+			// aapt resource value: 0x7f050093
+			public const int koshi = 2131034259;
 			
 			// aapt resource value: 0x7f05000b
 			public const int koshi_guruma = 2131034123;
@@ -973,6 +1479,18 @@ namespace JudoTraining
 			// aapt resource value: 0x7f05002f
 			public const int kuzure_yoko_shio_gatame = 2131034159;
 			
+			// aapt resource value: 0x7f050094
+			public const int kuzurekamishiogatame = 2131034260;
+			
+			// aapt resource value: 0x7f050095
+			public const int kuzurekesagatame = 2131034261;
+			
+			// aapt resource value: 0x7f050096
+			public const int kuzuretateshiogatame = 2131034262;
+			
+			// aapt resource value: 0x7f050097
+			public const int kuzureyokoshiogatame = 2131034263;
+			
 			// aapt resource value: 0x7f05004f
 			public const int mae_geri = 2131034191;
 			
@@ -982,8 +1500,14 @@ namespace JudoTraining
 			// aapt resource value: 0x7f050030
 			public const int makura_kesa_gatame = 2131034160;
 			
+			// aapt resource value: 0x7f050098
+			public const int makurakesagatame = 2131034264;
+			
 			// aapt resource value: 0x7f050040
 			public const int nami_juji_jime = 2131034176;
+			
+			// aapt resource value: 0x7f050099
+			public const int namijuji_jime = 2131034265;
 			
 			// aapt resource value: 0x7f05004b
 			public const int naname_uchi = 2131034187;
@@ -1024,6 +1548,9 @@ namespace JudoTraining
 			// aapt resource value: 0x7f050044
 			public const int sode_guruma_jime = 2131034180;
 			
+			// aapt resource value: 0x7f05009a
+			public const int sodeguruma_jime = 2131034266;
+			
 			// aapt resource value: 0x7f05001f
 			public const int soto_makikomi = 2131034143;
 			
@@ -1047,6 +1574,9 @@ namespace JudoTraining
 			
 			// aapt resource value: 0x7f050031
 			public const int tate_shio_gatame = 2131034161;
+			
+			// aapt resource value: 0x7f05009b
+			public const int tateshiogatame = 2131034267;
 			
 			// aapt resource value: 0x7f050017
 			public const int tomoe_nage = 2131034135;
@@ -1090,6 +1620,12 @@ namespace JudoTraining
 			// aapt resource value: 0x7f050039
 			public const int ude_hishigi_waki_gatame = 2131034169;
 			
+			// aapt resource value: 0x7f05009c
+			public const int udegarami = 2131034268;
+			
+			// aapt resource value: 0x7f05009d
+			public const int udegatame = 2131034269;
+			
 			// aapt resource value: 0x7f050004
 			public const int uki_goshi = 2131034116;
 			
@@ -1114,8 +1650,14 @@ namespace JudoTraining
 			// aapt resource value: 0x7f050032
 			public const int ushiro_kesa_gatame = 2131034162;
 			
+			// aapt resource value: 0x7f05009e
+			public const int ushirokesagatame = 2131034270;
+			
 			// aapt resource value: 0x7f05001d
 			public const int utsuri_goshi = 2131034141;
+			
+			// aapt resource value: 0x7f05009f
+			public const int wakigatame = 2131034271;
 			
 			// aapt resource value: 0x7f050028
 			public const int yoko_gake = 2131034152;
@@ -1146,6 +1688,9 @@ namespace JudoTraining
 			
 			// aapt resource value: 0x7f050023
 			public const int yoko_wakare = 2131034147;
+			
+			// aapt resource value: 0x7f0500a0
+			public const int yokoshiogatame = 2131034272;
 			
 			static String()
 			{
