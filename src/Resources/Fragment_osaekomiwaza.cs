@@ -106,8 +106,8 @@ namespace JudoTraining
 			tv_katagatame.Click += delegate {
 
 				tv_description.Text = Resources.GetString(Resource.String.katagatame);
-				iv_osaekomi.SetImageDrawable(Resources.GetDrawable(Resource.Drawable.kamishiogatame));	
-				imageResId = Resource.Drawable.kamishiogatame;
+				iv_osaekomi.SetImageDrawable(Resources.GetDrawable(Resource.Drawable.katagatame));	
+				imageResId = Resource.Drawable.katagatame;
 			};
 
 			tv_kuzurekamishiogatame.Click += delegate {

@@ -74,5 +74,43 @@ namespace JudoTraining.Tests
 			Tap (activity, Resource.Id.btnStop);
 			Assert.Equal (ViewStates.Gone, gif.Visibility);
 		}
+
+		// Jobs 6 to 9: two labels, then the picture zoomed and hidden by a tap on the picture and on the zoomed image.
+		[Theory]
+		[InlineData (2, Resource.Id.tv_kuzurekesagatame, Resource.String.kuzurekesagatame, Resource.Drawable.kuzurekesagatame,
+			Resource.Id.tv_katagatame, Resource.String.katagatame, Resource.Drawable.katagatame, Resource.Id.imageView1, Resource.Id.expanded_image, Resource.Id.tv_description)]
+		[InlineData (3, Resource.Id.tv_ashi_gatame, Resource.String.ashigatame, Resource.Drawable.ashigatame,
+			Resource.Id.tv_udegarami, Resource.String.udegarami, Resource.Drawable.udegarami, Resource.Id.imageView1, Resource.Id.expanded_image, Resource.Id.tv_description)]
+		[InlineData (4, Resource.Id.tv_gyaku, Resource.String.gyaku, Resource.Drawable.gyaku,
+			Resource.Id.tv_katajuji, Resource.String.katajuji, Resource.Drawable.katajuji_jime, Resource.Id.imageView1, Resource.Id.expanded_image, Resource.Id.tv_description)]
+		[InlineData (5, Resource.Id.tv_suri_age, Resource.String.atemiwaza_suri_age, Resource.Drawable.f_suri_age,
+			Resource.Id.tv_yoko_hiji, Resource.String.atemiwaza_yokomen_uchi, Resource.Drawable.f_yoko_hiji_ate, Resource.Id.iv_atemi, Resource.Id.expanded_image_atemi, Resource.Id.tv_descriptions_atemi)]
+		public void TechniqueTab_ShowsTheTappedTechniqueAndZoomsItsPicture (int tab, int label1, int text1, int drawable1,
+			int label2, int text2, int drawable2, int pictureId, int expandedId, int descriptionId)
+		{
+			var activity = Start ();
+			Select (activity, tab);
+			var picture = activity.FindViewById<ImageView> (pictureId);
+			var expanded = activity.FindViewById<ImageView> (expandedId);
+
+			foreach (var (label, text, drawable) in new [] { (label1, text1, drawable1), (label2, text2, drawable2) }) {
+				Tap (activity, label);
+				Assert.Equal (activity.Resources.GetString (text), activity.FindViewById<TextView> (descriptionId).Text);
+				Assert.Equal (drawable, picture.Drawable.Id);
+			}
+
+			Assert.Equal (ViewStates.Gone, expanded.Visibility);
+			Tap (activity, pictureId);
+			Assert.Equal (ViewStates.Visible, expanded.Visibility);
+			Assert.Equal (drawable2, expanded.Drawable.Id);
+			Assert.Equal (activity.Resources.DisplayMetrics.WidthPixels, expanded.LayoutParameters.Width);
+			Assert.Equal (activity.Resources.DisplayMetrics.HeightPixels, expanded.LayoutParameters.Height);
+			Tap (activity, expandedId);
+			Assert.Equal (ViewStates.Gone, expanded.Visibility);
+			Tap (activity, pictureId);
+			Assert.Equal (ViewStates.Visible, expanded.Visibility);
+			Tap (activity, pictureId);
+			Assert.Equal (ViewStates.Gone, expanded.Visibility);
+		}
 	}
 }
