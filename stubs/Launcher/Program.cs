@@ -84,7 +84,7 @@ string Content (View view) => view switch {
 	ImageView image => image.Drawable == null ? "-" : Name (image.Drawable.Id),
 	Gallery gallery => string.Join (" ", Enumerable.Range (0, gallery.ChildCount).Select (i => Content (gallery.GetChildAt (i)))),
 	WebView web => web.Url,
-	VideoView video => video.VideoPath + (video.IsPlaying ? " playing" : " stopped"),
+	VideoView video => (video.VideoPath ?? "-") + (video.IsPlaying ? " playing" : " stopped"),
 	_ => "",
 };
 

@@ -112,5 +112,56 @@ namespace JudoTraining.Tests
 			Tap (activity, pictureId);
 			Assert.Equal (ViewStates.Gone, expanded.Visibility);
 		}
+
+		[Fact]
+		public void SelectingATab_PutsItsPageInPlaceOfThePreviousOne ()
+		{
+			var activity = Start ();
+			var container = activity.FindViewById<ViewGroup> (Resource.Id.fragmentContainer);
+
+			Select (activity, 2);
+			Assert.Equal (1, container.ChildCount);
+			Assert.NotNull (activity.FindViewById<TextView> (Resource.Id.tv_honkesagatame));
+			Assert.Null (activity.FindViewById<TextView> (Resource.Id.sampleTextView));
+
+			Select (activity, 0);
+			Assert.Equal (1, container.ChildCount);
+			Assert.NotNull (activity.FindViewById<TextView> (Resource.Id.sampleTextView));
+			Assert.Null (activity.FindViewById<TextView> (Resource.Id.tv_honkesagatame));
+		}
+
+		[Fact]
+		public void Recreate_SelectsTheSavedTabAgain ()
+		{
+			var activity = Start ();
+			Select (activity, 7);
+			var state = new Bundle ();
+			new Instrumentation ().CallActivityOnSaveInstanceState (activity, state);
+
+			var recreated = Start (state);
+			Assert.Equal (7, recreated.ActionBar.SelectedNavigationIndex);
+			Assert.Equal (1, recreated.FindViewById<ViewGroup> (Resource.Id.fragmentContainer).ChildCount);
+			Assert.NotNull (recreated.FindViewById<TextView> (Resource.Id.tv_gruppo3));
+			Assert.Null (recreated.FindViewById<TextView> (Resource.Id.tv_gruppo4));
+		}
+
+		// Jobs 10 and 11: each tapped group sets its own video, which plays under the media controller.
+		[Theory]
+		[InlineData (6, Resource.Id.tv_gruppo1, Resource.Raw.uchikomi11, Resource.Id.tv_gruppo5, Resource.Raw.randori31)]
+		[InlineData (7, Resource.Id.tv_gruppo2, Resource.Raw.kotegaeshiomote9, Resource.Id.tv_gruppo3, Resource.Raw.uchimataomote10)]
+		public void KataTab_PlaysTheTappedGroupsVideo (int tab, int group1, int video1, int group2, int video2)
+		{
+			var activity = Start ();
+			Select (activity, tab);
+			var video = activity.FindViewById<VideoView> (Resource.Id.videoView1);
+
+			Assert.False (video.IsPlaying);
+			foreach (var (group, raw) in new [] { (group1, video1), (group2, video2) }) {
+				Tap (activity, group);
+				Assert.Equal ("android.resource://" + activity.PackageName + "/" + raw, video.VideoPath);
+				Assert.True (video.IsPlaying);
+				Assert.True (video.MediaController.IsShowing);
+			}
+		}
 	}
 }
