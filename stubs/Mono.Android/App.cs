@@ -66,10 +66,10 @@ namespace Android.App
 
 	public class Fragment
 	{
+		internal Activity Activity;
 		internal int ContainerId;
 		internal View View;
 
-		public Activity Activity { get; internal set; }
 		public Context Context => Activity;
 		public Resources Resources => Activity.Resources;
 
