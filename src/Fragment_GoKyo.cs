@@ -163,9 +163,9 @@ namespace JudoTraining
 					tvd.SetText (Resource.String.gokyo_3_tsuri_goshi);	
 					break;
 				case 2:
-					gokyo_ImageView.SetImageDrawable (Resources.GetDrawable (Resource.Drawable.m_koshi_guruma_001));
-					gifImageView.LoadUrl (string.Format ("file:///android_asset/m_koshi_guruma.gif"));
-					tvd.SetText (Resource.String.gokyo_3_koshi_guruma);
+					gokyo_ImageView.SetImageDrawable (Resources.GetDrawable (Resource.Drawable.m_yoko_otoshi_000));
+					gifImageView.LoadUrl (string.Format ("file:///android_asset/m_yoko_otoshi.gif"));
+					tvd.SetText (Resource.String.gokyo_3_yoko_otoshi);
 					break;
 				case 3:
 					gokyo_ImageView.SetImageDrawable (Resources.GetDrawable (Resource.Drawable.m_ashi_guruma_000));

@@ -172,7 +172,7 @@ namespace JudoTraining
 			expandedImageView.LayoutParameters.Width = w;
 			expandedImageView.LayoutParameters.Height = h;
 
-			if (!isZoomed)
+			if (!isZoomed && imageResId != 0)
 			{
 				expandedImageView.SetImageDrawable(Resources.GetDrawable(imageResId));
 				isZoomed = true;

@@ -47,7 +47,7 @@ namespace JudoTraining
 	public class ImageAdapter3 : ImageAdapter
 	{
 		public ImageAdapter3 (Context c) : base (c, new int[] {
-			Resource.Drawable.ko_soto_gake, Resource.Drawable.tsuri_goshi, Resource.Drawable.koshi_guruma, Resource.Drawable.ashi_guruma,
+			Resource.Drawable.ko_soto_gake, Resource.Drawable.tsuri_goshi, Resource.Drawable.yoko_otoshi, Resource.Drawable.ashi_guruma,
 			Resource.Drawable.hane_goshi, Resource.Drawable.harai_tsuri_komi_ashi, Resource.Drawable.tomoe_nage, Resource.Drawable.kata_guruma
 		}) {}
 	}

@@ -174,7 +174,7 @@ namespace JudoTraining
 			expandedImageView.LayoutParameters.Width = w;
 			expandedImageView.LayoutParameters.Height = h;
 
-			if (isZoomed == false) {
+			if (isZoomed == false && imageResId != 0) {
 
 				expandedImageView.SetImageDrawable(Resources.GetDrawable(imageResId));
 				isZoomed = true;

@@ -63,10 +63,10 @@ namespace JudoTraining.Tests
 			Assert.Equal ("file:///android_asset/m_de_ashi_barai.gif", gif.Url);
 
 			galleries [2].PerformItemClick (galleries [2].GetChildAt (2), 2, 2);
-			Assert.Equal (Resource.Drawable.koshi_guruma, ((ImageView) galleries [2].GetChildAt (2)).Drawable.Id);
-			Assert.Equal (Resource.Drawable.m_koshi_guruma_001, picture.Drawable.Id);
-			Assert.Equal (activity.Resources.GetString (Resource.String.gokyo_3_koshi_guruma), description.Text);
-			Assert.Equal ("file:///android_asset/m_koshi_guruma.gif", gif.Url);
+			Assert.Equal (Resource.Drawable.yoko_otoshi, ((ImageView) galleries [2].GetChildAt (2)).Drawable.Id);
+			Assert.Equal (Resource.Drawable.m_yoko_otoshi_000, picture.Drawable.Id);
+			Assert.Equal (activity.Resources.GetString (Resource.String.gokyo_3_yoko_otoshi), description.Text);
+			Assert.Equal ("file:///android_asset/m_yoko_otoshi.gif", gif.Url);
 
 			Assert.Equal (ViewStates.Gone, gif.Visibility);
 			Tap (activity, Resource.Id.btnPlay);
@@ -75,7 +75,7 @@ namespace JudoTraining.Tests
 			Assert.Equal (ViewStates.Gone, gif.Visibility);
 		}
 
-		// Jobs 6 to 9: two labels, then the picture zoomed and hidden by a tap on the picture and on the zoomed image.
+		// Jobs 6 to 9: a tap on the empty picture, two labels, then the picture zoomed and hidden by a tap on the picture and on the zoomed image.
 		[Theory]
 		[InlineData (2, Resource.Id.tv_kuzurekesagatame, Resource.String.kuzurekesagatame, Resource.Drawable.kuzurekesagatame,
 			Resource.Id.tv_katagatame, Resource.String.katagatame, Resource.Drawable.katagatame, Resource.Id.imageView1, Resource.Id.expanded_image, Resource.Id.tv_description)]
@@ -93,6 +93,8 @@ namespace JudoTraining.Tests
 			var picture = activity.FindViewById<ImageView> (pictureId);
 			var expanded = activity.FindViewById<ImageView> (expandedId);
 
+			Tap (activity, pictureId);
+			Assert.Equal (ViewStates.Gone, expanded.Visibility);
 			foreach (var (label, text, drawable) in new [] { (label1, text1, drawable1), (label2, text2, drawable2) }) {
 				Tap (activity, label);
 				Assert.Equal (activity.Resources.GetString (text), activity.FindViewById<TextView> (descriptionId).Text);

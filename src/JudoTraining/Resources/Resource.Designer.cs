@@ -306,88 +306,88 @@ namespace JudoTraining
 			public const int m_koshi_guruma_000 = 2130837639;
 			
 			// aapt resource value: 0x7f020088
-			public const int m_koshi_guruma_001 = 2130837640;
+			public const int m_kosotogake_000 = 2130837640;
 			
 			// aapt resource value: 0x7f020089
-			public const int m_kosotogake_000 = 2130837641;
+			public const int m_morote_seoi_nage_000 = 2130837641;
 			
 			// aapt resource value: 0x7f02008a
-			public const int m_morote_seoi_nage_000 = 2130837642;
+			public const int m_o_goshi_000 = 2130837642;
 			
 			// aapt resource value: 0x7f02008b
-			public const int m_o_goshi_000 = 2130837643;
+			public const int m_o_guruma_000 = 2130837643;
 			
 			// aapt resource value: 0x7f02008c
-			public const int m_o_guruma_000 = 2130837644;
+			public const int m_o_soto_gari_000 = 2130837644;
 			
 			// aapt resource value: 0x7f02008d
-			public const int m_o_soto_gari_000 = 2130837645;
+			public const int m_o_soto_guruma_000 = 2130837645;
 			
 			// aapt resource value: 0x7f02008e
-			public const int m_o_soto_guruma_000 = 2130837646;
+			public const int m_o_uchi_gari_000 = 2130837646;
 			
 			// aapt resource value: 0x7f02008f
-			public const int m_o_uchi_gari_000 = 2130837647;
+			public const int m_okuri_ashi_barai_000 = 2130837647;
 			
 			// aapt resource value: 0x7f020090
-			public const int m_okuri_ashi_barai_000 = 2130837648;
+			public const int m_sasae_tsurikomi_ashi_000 = 2130837648;
 			
 			// aapt resource value: 0x7f020091
-			public const int m_sasae_tsurikomi_ashi_000 = 2130837649;
+			public const int m_soto_maki_komi_000 = 2130837649;
 			
 			// aapt resource value: 0x7f020092
-			public const int m_soto_maki_komi_000 = 2130837650;
+			public const int m_sukui_nage_000 = 2130837650;
 			
 			// aapt resource value: 0x7f020093
-			public const int m_sukui_nage_000 = 2130837651;
+			public const int m_sumi_gaeshi_000 = 2130837651;
 			
 			// aapt resource value: 0x7f020094
-			public const int m_sumi_gaeshi_000 = 2130837652;
+			public const int m_sumi_otoshi_000 = 2130837652;
 			
 			// aapt resource value: 0x7f020095
-			public const int m_sumi_otoshi_000 = 2130837653;
+			public const int m_tai_otoshi_000 = 2130837653;
 			
 			// aapt resource value: 0x7f020096
-			public const int m_tai_otoshi_000 = 2130837654;
+			public const int m_tani_otoshi_000 = 2130837654;
 			
 			// aapt resource value: 0x7f020097
-			public const int m_tani_otoshi_000 = 2130837655;
+			public const int m_tomoe_nage_000 = 2130837655;
 			
 			// aapt resource value: 0x7f020098
-			public const int m_tomoe_nage_000 = 2130837656;
+			public const int m_tsuri_goshi_000 = 2130837656;
 			
 			// aapt resource value: 0x7f020099
-			public const int m_tsuri_goshi_000 = 2130837657;
+			public const int m_tsuri_komi_goshi_000 = 2130837657;
 			
 			// aapt resource value: 0x7f02009a
-			public const int m_tsuri_komi_goshi_000 = 2130837658;
+			public const int m_uchi_mata_000 = 2130837658;
 			
 			// aapt resource value: 0x7f02009b
-			public const int m_uchi_mata_000 = 2130837659;
+			public const int m_uki_goshi_000 = 2130837659;
 			
 			// aapt resource value: 0x7f02009c
-			public const int m_uki_goshi_000 = 2130837660;
+			public const int m_uki_otoshi_000 = 2130837660;
 			
 			// aapt resource value: 0x7f02009d
-			public const int m_uki_otoshi_000 = 2130837661;
+			public const int m_uki_waza_000 = 2130837661;
 			
 			// aapt resource value: 0x7f02009e
-			public const int m_uki_waza_000 = 2130837662;
+			public const int m_ura_nage_000 = 2130837662;
 			
 			// aapt resource value: 0x7f02009f
-			public const int m_ura_nage_000 = 2130837663;
+			public const int m_ushiro_goshi_000 = 2130837663;
 			
 			// aapt resource value: 0x7f0200a0
-			public const int m_ushiro_goshi_000 = 2130837664;
+			public const int m_utsuri_goshi_000 = 2130837664;
 			
 			// aapt resource value: 0x7f0200a1
-			public const int m_utsuri_goshi_000 = 2130837665;
+			public const int m_yoko_gake_000 = 2130837665;
 			
 			// aapt resource value: 0x7f0200a2
-			public const int m_yoko_gake_000 = 2130837666;
+			public const int m_yoko_guruma_000 = 2130837666;
 			
 			// aapt resource value: 0x7f0200a3
-			public const int m_yoko_guruma_000 = 2130837667;
+			public const int m_yoko_otoshi_000 = 2130837667;
 			
 			// aapt resource value: 0x7f0200a4
 			public const int m_yoko_wakare_000 = 2130837668;
@@ -1321,16 +1321,16 @@ namespace JudoTraining
 			public const int gokyo_3_kata_guruma = 2131034228;
 			
 			// aapt resource value: 0x7f050075
-			public const int gokyo_3_koshi_guruma = 2131034229;
+			public const int gokyo_3_kosotogake = 2131034229;
 			
 			// aapt resource value: 0x7f050076
-			public const int gokyo_3_kosotogake = 2131034230;
+			public const int gokyo_3_tomoe_nage = 2131034230;
 			
 			// aapt resource value: 0x7f050077
-			public const int gokyo_3_tomoe_nage = 2131034231;
+			public const int gokyo_3_tsuri_goshi = 2131034231;
 			
 			// aapt resource value: 0x7f050078
-			public const int gokyo_3_tsuri_goshi = 2131034232;
+			public const int gokyo_3_yoko_otoshi = 2131034232;
 			
 			// aapt resource value: 0x7f050079
 			public const int gokyo_4_hane_makikomi = 2131034233;
