@@ -29,23 +29,23 @@ namespace JudoTraining
 		public override View OnCreateView (LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
 		{
 			base.OnCreateView (inflater, container, savedInstanceState);
-			var view_31 = inflater.Inflate (Resource.Layout.Fragment_GoKyo_layout, container, false);
+			var view = inflater.Inflate (Resource.Layout.Fragment_GoKyo_layout, container, false);
 
-			gifImageView = view_31.FindViewById<WebView> (Resource.Id.gifImageView);
-			gokyo_ImageView = view_31.FindViewById<ImageView> (Resource.Id.gokyo_ImageView);
-			tvd = view_31.FindViewById<TextView> (Resource.Id.gokyo_text_description);
-			btnPlay = view_31.FindViewById<ImageButton> (Resource.Id.btnPlay);
+			gifImageView = view.FindViewById<WebView> (Resource.Id.gifImageView);
+			gokyo_ImageView = view.FindViewById<ImageView> (Resource.Id.gokyo_ImageView);
+			tvd = view.FindViewById<TextView> (Resource.Id.gokyo_text_description);
+			btnPlay = view.FindViewById<ImageButton> (Resource.Id.btnPlay);
 			btnPlay.Click += (object c, System.EventArgs e) => {
 				gifImageView.Visibility = ViewStates.Visible;
 			};
 
-			btnStop = view_31.FindViewById<ImageButton> (Resource.Id.btnStop);
+			btnStop = view.FindViewById<ImageButton> (Resource.Id.btnStop);
 			btnStop.Click += (object c, System.EventArgs e) => {
 				gifImageView.Visibility = ViewStates.Gone;
 			};
 
 			//---- Gokyo 1 ----
-			gallery1 = view_31.FindViewById<Gallery> (Resource.Id.gallery1);
+			gallery1 = view.FindViewById<Gallery> (Resource.Id.gallery1);
 			gallery1.Adapter = new ImageAdapter1 (global::Android.App.Application.Context); 
 			gallery1.ItemClick += delegate(object sender, AdapterView.ItemClickEventArgs args) {
 
@@ -96,7 +96,7 @@ namespace JudoTraining
 			};
 
 			//---- Gokyo 2 ----
-			gallery2 = view_31.FindViewById<Gallery> (Resource.Id.gallery2);
+			gallery2 = view.FindViewById<Gallery> (Resource.Id.gallery2);
 			gallery2.Adapter = new ImageAdapter2 (global::Android.App.Application.Context);  
 			gallery2.ItemClick += delegate(object sender, AdapterView.ItemClickEventArgs args) {
 
@@ -146,7 +146,7 @@ namespace JudoTraining
 			};
 
 			//---- Gokyo 3 ----
-			gallery3 = view_31.FindViewById<Gallery> (Resource.Id.gallery3);
+			gallery3 = view.FindViewById<Gallery> (Resource.Id.gallery3);
 			gallery3.Adapter = new ImageAdapter3 (global::Android.App.Application.Context);  
 			gallery3.ItemClick += delegate(object sender, AdapterView.ItemClickEventArgs args) {
 
@@ -196,7 +196,7 @@ namespace JudoTraining
 			};
 
 			//---- Gokyo 4 ----
-			gallery4 = view_31.FindViewById<Gallery> (Resource.Id.gallery4);
+			gallery4 = view.FindViewById<Gallery> (Resource.Id.gallery4);
 			gallery4.Adapter = new ImageAdapter4 (global::Android.App.Application.Context);  
 			gallery4.ItemClick += delegate(object sender, AdapterView.ItemClickEventArgs args) {
 
@@ -246,7 +246,7 @@ namespace JudoTraining
 			};
 
 			//---- Gokyo 5 ----
-			gallery5 = view_31.FindViewById<Gallery> (Resource.Id.gallery5);
+			gallery5 = view.FindViewById<Gallery> (Resource.Id.gallery5);
 			gallery5.Adapter = new ImageAdapter5 (global::Android.App.Application.Context);  
 			gallery5.ItemClick += delegate(object sender, AdapterView.ItemClickEventArgs args) {
 
@@ -294,7 +294,7 @@ namespace JudoTraining
 					break;
 				} 	
 			};
-			return view_31;
+			return view;
 		}
 	}
 }

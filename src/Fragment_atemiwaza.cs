@@ -45,15 +45,15 @@ namespace JudoTraining
 		public override View OnCreateView (LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
 		{
 			base.OnCreateView (inflater, container, savedInstanceState);
-			var view_23 = inflater.Inflate (Resource.Layout.Fragment_atemiwaza_layout, container, false);
+			var view = inflater.Inflate (Resource.Layout.Fragment_atemiwaza_layout, container, false);
 
-			iv_atemi = view_23.FindViewById<ImageView> (Resource.Id.iv_atemi);
+			iv_atemi = view.FindViewById<ImageView> (Resource.Id.iv_atemi);
 			iv_atemi.Click += delegate 
 			{
 				zoomImageFromThumb();
 			};	
 			
-			expandedImageView = view_23.FindViewById<ImageView>(Resource.Id.expanded_image_atemi);
+			expandedImageView = view.FindViewById<ImageView>(Resource.Id.expanded_image_atemi);
 		
 			expandedImageView.Click += delegate
 			{
@@ -68,22 +68,22 @@ namespace JudoTraining
 					expandedImageView.Visibility = ViewStates.Gone;
 				}
 			};
-			tv_description = view_23.FindViewById<TextView> (Resource.Id.tv_descriptions_atemi);
+			tv_description = view.FindViewById<TextView> (Resource.Id.tv_descriptions_atemi);
 			tv_description.MovementMethod = new ScrollingMovementMethod ();
 
-			tv_suri_age = view_23.FindViewById<TextView> (Resource.Id.tv_suri_age);
-			tv_tsukake = view_23.FindViewById<TextView> (Resource.Id.tv_tsukake);
-			tv_yoko_uchi = view_23.FindViewById<TextView> (Resource.Id.tv_yoko_uchi);
-			tv_tsuki_age = view_23.FindViewById<TextView> (Resource.Id.tv_tsuki_age);
-			tv_uraken_uchi = view_23.FindViewById<TextView> (Resource.Id.tv_uraken_uchi);
-			tv_naname_uchi = view_23.FindViewById<TextView> (Resource.Id.tv_naname_uchi);
-			tv_yoko_hiji = view_23.FindViewById<TextView> (Resource.Id.tv_yoko_hiji);
-			tv_mae_hiza_ate = view_23.FindViewById<TextView> (Resource.Id.tv_mae_hiza_ate);
-			tv_yoko_hiza_ate = view_23.FindViewById<TextView> (Resource.Id.tv_yoko_hiza_ate);
-			tv_mae_geri = view_23.FindViewById<TextView> (Resource.Id.tv_mae_geri);
-			tv_yoko_geri = view_23.FindViewById<TextView> (Resource.Id.tv_yoko_geri);
-			tv_ushiro_geri_gedan = view_23.FindViewById<TextView> (Resource.Id.tv_ushiro_geri_gedan);
-			tv_yoko_geri_gedan = view_23.FindViewById<TextView> (Resource.Id.tv_yoko_geri_gedan);
+			tv_suri_age = view.FindViewById<TextView> (Resource.Id.tv_suri_age);
+			tv_tsukake = view.FindViewById<TextView> (Resource.Id.tv_tsukake);
+			tv_yoko_uchi = view.FindViewById<TextView> (Resource.Id.tv_yoko_uchi);
+			tv_tsuki_age = view.FindViewById<TextView> (Resource.Id.tv_tsuki_age);
+			tv_uraken_uchi = view.FindViewById<TextView> (Resource.Id.tv_uraken_uchi);
+			tv_naname_uchi = view.FindViewById<TextView> (Resource.Id.tv_naname_uchi);
+			tv_yoko_hiji = view.FindViewById<TextView> (Resource.Id.tv_yoko_hiji);
+			tv_mae_hiza_ate = view.FindViewById<TextView> (Resource.Id.tv_mae_hiza_ate);
+			tv_yoko_hiza_ate = view.FindViewById<TextView> (Resource.Id.tv_yoko_hiza_ate);
+			tv_mae_geri = view.FindViewById<TextView> (Resource.Id.tv_mae_geri);
+			tv_yoko_geri = view.FindViewById<TextView> (Resource.Id.tv_yoko_geri);
+			tv_ushiro_geri_gedan = view.FindViewById<TextView> (Resource.Id.tv_ushiro_geri_gedan);
+			tv_yoko_geri_gedan = view.FindViewById<TextView> (Resource.Id.tv_yoko_geri_gedan);
 
 
 			tv_suri_age.Click += (s, e) => 
@@ -165,7 +165,7 @@ namespace JudoTraining
 				iv_atemi.SetImageDrawable (Resources.GetDrawable (Resource.Drawable.f_ushiro_geri_gedan));
 				imageResId = Resource.Drawable.f_ushiro_geri_gedan;		
 			};
-			return view_23;
+			return view;
 		}
 		private void zoomImageFromThumb()
 		{
