@@ -187,8 +187,7 @@ namespace JudoTraining
 
 		private int ConvertPixelsToDp(float pixelValue)
 		{
-			int dp = (int)((pixelValue) / Resources.DisplayMetrics.Density);
-			return dp;
+			return (int)(pixelValue / Resources.DisplayMetrics.Density);
 		}
 	}
 }

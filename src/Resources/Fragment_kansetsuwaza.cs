@@ -153,8 +153,7 @@ namespace JudoTraining
 
 		int ConvertPixelsToDp(float pixelValue)
 		{
-			int dp = (int) ((pixelValue) / Resources.DisplayMetrics.Density);
-			return dp;
+			return (int) (pixelValue / Resources.DisplayMetrics.Density);
 		}
     }
 }

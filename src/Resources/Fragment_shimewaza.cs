@@ -191,8 +191,7 @@ namespace JudoTraining
 
 		int ConvertPixelsToDp(float pixelValue)
 		{
-			int dp = (int) ((pixelValue) / Resources.DisplayMetrics.Density);
-			return dp;
+			return (int) (pixelValue / Resources.DisplayMetrics.Density);
 		}
 			
     }
