@@ -11,7 +11,7 @@ using Xunit;
 namespace JudoTraining.Tests
 {
 	// Each test starts MainActivity as the launcher does, and drives it with the same calls.
-	public class JobTests
+	public class MainActivityTests
 	{
 		static MainActivity Start (Bundle state = null)
 		{
@@ -75,7 +75,7 @@ namespace JudoTraining.Tests
 			Assert.Equal (ViewStates.Gone, gif.Visibility);
 		}
 
-		// Jobs 6 to 9: a tap on the empty picture, two labels, then the picture zoomed and hidden by a tap on the picture and on the zoomed image.
+		// Osae Komi Waza, Kansetsu Waza, Shime Waza and Atemi Waza: a tap on the empty picture, two labels, then the picture zoomed and hidden by a tap on the picture and on the zoomed image.
 		[Theory]
 		[InlineData (2, Resource.Id.tv_kuzurekesagatame, Resource.String.kuzurekesagatame, Resource.Drawable.kuzurekesagatame,
 			Resource.Id.tv_katagatame, Resource.String.katagatame, Resource.Drawable.katagatame, Resource.Id.imageView1, Resource.Id.expanded_image, Resource.Id.tv_description)]
@@ -147,7 +147,7 @@ namespace JudoTraining.Tests
 			Assert.Null (recreated.FindViewById<TextView> (Resource.Id.tv_gruppo4));
 		}
 
-		// Jobs 10 and 11: each tapped group sets its own video, which plays under the media controller.
+		// Nage no Kata and Katame no Kata: each tapped group sets its own video, which plays under the media controller.
 		[Theory]
 		[InlineData (6, Resource.Id.tv_gruppo1, Resource.Raw.uchikomi11, Resource.Id.tv_gruppo5, Resource.Raw.randori31)]
 		[InlineData (7, Resource.Id.tv_gruppo2, Resource.Raw.kotegaeshiomote9, Resource.Id.tv_gruppo3, Resource.Raw.uchimataomote10)]
